@@ -71,7 +71,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikDataGridTextBoxColumn7 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
             this.ikPanel1.SuspendLayout();
             this.ikPanel3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgProduct)).BeginInit();
+            this.dgProduct.BeginInit();
             this.ikPanel2.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -284,12 +284,12 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGradualLabel1.BackColor = System.Drawing.Color.White;
             this.ikGradualLabel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.ikGradualLabel1.EndColor = System.Drawing.Color.Empty;
-            this.ikGradualLabel1.Font = new System.Drawing.Font("PMingLiU", 12F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ikGradualLabel1.Font = new System.Drawing.Font("PMingLiU", 12F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, 0);
             this.ikGradualLabel1.ForeColor = System.Drawing.Color.White;
             this.ikGradualLabel1.Location = new System.Drawing.Point(0, 0);
             this.ikGradualLabel1.Name = "ikGradualLabel1";
             this.ikGradualLabel1.Size = new System.Drawing.Size(892, 28);
-            this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(108)))), ((int)(((byte)(206)))));
+            this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(10, 108, 206);
             this.ikGradualLabel1.TabIndex = 4;
             this.ikGradualLabel1.Text = "销货未开票";
             this.ikGradualLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -370,13 +370,13 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.AutoScaleBaseSize = new System.Drawing.Size(8, 18);
             this.ClientSize = new System.Drawing.Size(892, 718);
             this.Controls.Add(this.ikPanel1);
-            this.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Name = "FrmSaleNoBilling";
             this.Text = "销货未开票";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.ikPanel1.ResumeLayout(false);
             this.ikPanel3.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dgProduct)).EndInit();
+            this.dgProduct.EndInit();
             this.ikPanel2.ResumeLayout(false);
             this.ikPanel2.PerformLayout();
             this.ResumeLayout(false);
